@@ -13,8 +13,7 @@ namespace Sample_PrintCE.My.Resources {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((_resMgr == null)) {
-                    global::System.Resources.ResourceManager tmp = new global::System.Resources.ResourceManager("Sample_PrintCE.Resources", typeof(Resources).Assembly);
-                    _resMgr = tmp;
+                    _resMgr = new global::System.Resources.ResourceManager("Sample_PrintCE.Resources", typeof(Resources).Assembly);
                 }
                 return _resMgr;
             }
